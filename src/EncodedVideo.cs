@@ -7,7 +7,7 @@ namespace VideoEncoder
     public class EncodedVideo
     {
         private string encodedVideoPath;
-        private string thumb_path;
+        private string thumbnailPath;
         private string encodingLog;
         private bool success;
 
@@ -19,8 +19,8 @@ namespace VideoEncoder
 
         public string ThumbnailPath
         {
-            get => thumb_path;
-            set => thumb_path = value;
+            get => thumbnailPath;
+            set => thumbnailPath = value;
         }
 
         public string EncodingLog
